@@ -45,6 +45,7 @@ namespace OntologyCache
         public void Clear()
         {
             m_TermLookup.Clear();
+            m_OntologyTree.Clear();
         }
 
         // summary: Adds a new Term to the Lookup Table, this is a straight lookup by term name
@@ -112,6 +113,8 @@ namespace OntologyCache
                 Child = FindOrAdd(TermValues.Name);
                 // fill in the child with the current values
                 FillChild(Child, TermValues);
+                // the lookup holds the tree's node, so both see the same children and parent flag
+                m_TermLookup[TermName] = Child;
 
                 if (TermValues.isaName != null)
                 {
@@ -137,6 +140,7 @@ namespace OntologyCache
             Child.Name = TermValues.Name;
             Child.Definition = TermValues.Definition;
             Child.OntologyName = TermValues.OntologyName;
+            Child.isaName = TermValues.isaName;
         }
 
         public Dictionary<string, OntologyNode> m_TermLookup = new Dictionary<string, OntologyNode>();
