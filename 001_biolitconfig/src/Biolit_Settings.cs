@@ -27,7 +27,8 @@ namespace biolit
         {
             string file = SettingsFile;
             if (!File.Exists(file))
-                file = Path.Combine(Path.GetDirectoryName(typeof(Biolit_Settings).Assembly.Location), "DefaultSettings.xml");
+                // CodeBase, not Location: a host that shadow-copies the add-in leaves the file behind
+                file = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Biolit_Settings).Assembly.CodeBase).LocalPath), "DefaultSettings.xml");
             using (FileStream inFile = File.OpenRead(file))
             {
                 Settings = (ConfigSettings)new XmlSerializer(typeof(ConfigSettings)).Deserialize(inFile);
