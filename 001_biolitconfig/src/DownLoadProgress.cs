@@ -30,7 +30,7 @@ namespace biolit
                 foreach (OntList ont in Downloads)
                 {
                     lblOntology.Text = "Downloading " + ont.Name + " ...";
-                    Refresh();
+                    Application.DoEvents();
                     string oboFile = Path.Combine(folder, ont.ID + ".obo");
                     try
                     {
