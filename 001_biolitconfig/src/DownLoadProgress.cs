@@ -27,9 +27,11 @@ namespace biolit
             pbDownload.Maximum = Downloads.Count;
             using (WebClient client = new WebClient())
             {
-                foreach (OntList ont in Downloads)
+                foreach (OntList ont in Downloads.ToArray())
                 {
                     lblOntology.Text = "Downloading " + ont.Name + " ...";
+                    // Refresh alone leaves the label unpainted under Mono; DoEvents lets the user
+                    // edit the selection meanwhile, hence the loop over a copy
                     Application.DoEvents();
                     string oboFile = Path.Combine(folder, ont.ID + ".obo");
                     try
