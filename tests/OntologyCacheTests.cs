@@ -48,6 +48,10 @@ public class OntologyCacheTests
         // an id with '_' is rejected, and an is_a line without '!' names no parent
         Assert.Null(oi.m_TermLookup["loose"].id);
         Assert.True(oi.m_OntologyTree["loose"].IsTopLevelNode);
+        // underscores in a name, and in the parent name after '!', read as spaces
+        OntologyInfo spaced = CacheManager.LoadNonCachedTags("Test", WriteObo("[Term]\nid: T:6\nname: cell_part\n\n[Term]\nid: T:7\nname: cell_wall\nis_a: T:6 ! cell_part\n\n"));
+        Assert.Equal(new[] { "cell part", "cell wall" }, spaced.m_TermLookup.Keys);
+        Assert.Same(spaced.m_TermLookup["cell wall"], Assert.Single(spaced.m_TermLookup["cell part"].Children));
         // a last block with no blank line after it is not found
         Assert.Empty(CacheManager.LoadNonCachedTags("Test", WriteObo("[Term]\nid: T:1\nname: root\n")).m_TermLookup);
     }

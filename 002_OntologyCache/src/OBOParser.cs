@@ -94,7 +94,7 @@ namespace OntologyCache
                             try
                             {
                                 // populate the ontology Class
-                                FillOntologyNode(on, PropertyName, PropertyValue);
+                                FillOntologyNode(on, PropertyName, SanitizedValue);
                             }
                             catch (Exception)
                             {
@@ -142,12 +142,12 @@ namespace OntologyCache
                     }
                 case OBO_LKP_CONST.ISA:
                     {
-                        // Takes the text after the first '!', so "is_a: X:1 ! parent" yields
-                        // "parent"; a line without '!' throws, and the caught exception leaves
-                        // isaName unchanged.
+                        // Takes the text after the first '!', sanitized as a name, so
+                        // "is_a: X:1 ! a_parent" yields "a parent"; a line without '!' throws, and
+                        // the caught exception leaves isaName unchanged.
                         tmp = PropVal.Split('!')[1];
 
-                        node.isaName = tmp.Trim();
+                        node.isaName = SanitizeName(tmp.Trim());
                         break;
                     }
                 case OBO_LKP_CONST.Obsolete:
