@@ -150,6 +150,11 @@ namespace OntologyCache
                         node.isaName = SanitizeName(tmp.Trim());
                         break;
                     }
+                case OBO_LKP_CONST.Alias:
+                    {
+                        node.Alias = PropVal;
+                        break;
+                    }
                 case OBO_LKP_CONST.Obsolete:
                     {
                         node.isObsolete = true;

@@ -10,6 +10,7 @@ namespace OntologyCache
         public const string Defn = "def";
         public const string Obsolete = "is_obsolete";
         public const string ISA = "is_a";
+        public const string Alias = "AliasName";
     }
 
 }

@@ -141,6 +141,7 @@ namespace OntologyCache
             Child.Definition = TermValues.Definition;
             Child.OntologyName = TermValues.OntologyName;
             Child.isaName = TermValues.isaName;
+            Child.Alias = TermValues.Alias;
         }
 
         public Dictionary<string, OntologyNode> m_TermLookup = new Dictionary<string, OntologyNode>();
