@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -59,7 +60,12 @@ public class DialogTests : IDisposable
 
         Assert.Equal(new[] { "Gene Ontology", "Cell Ontology", "Sequence Ontology", "Chemical Entities of Biological Interest", "Phenotype And Trait Ontology" },
             Names(Find<ListBox>(dialog, "lbOntologyList")));
-        Assert.Empty(Find<ListBox>(dialog, "lbSelectedOntologies").Items);
+        ListBox selected = Find<ListBox>(dialog, "lbSelectedOntologies");
+        Assert.Empty(selected.Items);
+        // focus on the empty owner-drawn box asks it to draw item -1, as Windows does
+        using (Graphics graphics = selected.CreateGraphics())
+            typeof(ListBox).GetMethod("OnDrawItem", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(selected,
+                new object[] { new DrawItemEventArgs(graphics, selected.Font, selected.ClientRectangle, -1, DrawItemState.Focus) });
         Assert.False(Find<CheckBox>(dialog, "cbPDB").Checked);
     }
 
@@ -89,6 +95,10 @@ public class DialogTests : IDisposable
         Find<Button>(dialog, "button2").PerformClick();
 
         Assert.Equal(new[] { "Gene Ontology", "Sequence Ontology" }, Names(Find<ListBox>(dialog, "lbSelectedOntologies")));
+        // the last entry, too
+        Find<ListBox>(dialog, "lbSelectedOntologies").SelectedIndex = 1;
+        Find<Button>(dialog, "button2").PerformClick();
+        Assert.Equal(new[] { "Gene Ontology" }, Names(Find<ListBox>(dialog, "lbSelectedOntologies")));
     }
 
     [Fact]

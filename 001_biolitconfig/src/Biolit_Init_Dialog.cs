@@ -75,7 +75,8 @@ namespace biolit_config
        
         private void lbOntologyList_DrawItem(object sender, DrawItemEventArgs e)
         {
-            DrawListItem(sender, e, Biolit_Settings.Settings.AvailableOntologies[e.Index].Name);
+            if (e.Index >= 0)
+                DrawListItem(sender, e, Biolit_Settings.Settings.AvailableOntologies[e.Index].Name);
         }
 
         private void lbOntologyList_MeasureItem(object sender, MeasureItemEventArgs e)
@@ -87,7 +88,9 @@ namespace biolit_config
 
         private void SelectedlbOntologyList_DrawItem(object sender, DrawItemEventArgs e)
         {
-            DrawListItem(sender, e, m_SelectedList[e.Index].Name);
+            // An empty box that gets focus is asked to draw item -1.
+            if (e.Index >= 0)
+                DrawListItem(sender, e, m_SelectedList[e.Index].Name);
         }
         private void DrawListItem(object sender, DrawItemEventArgs e, string DrawString)
         {
@@ -110,9 +113,10 @@ namespace biolit_config
             // draw a focus rectangle
             e.DrawFocusRectangle();
 
-            System.Drawing.FontFamily fontFam = new FontFamily("Calibri");
-            System.Drawing.Font myFont = new Font(fontFam, 14.0f, FontStyle.Bold, GraphicsUnit.Pixel);
-            e.Graphics.DrawString(DrawString, myFont, new SolidBrush(Color.Black), e.Bounds);
+            using (System.Drawing.FontFamily fontFam = new FontFamily("Calibri"))
+            using (System.Drawing.Font myFont = new Font(fontFam, 14.0f, FontStyle.Bold, GraphicsUnit.Pixel))
+            using (SolidBrush brush = new SolidBrush(Color.Black))
+                e.Graphics.DrawString(DrawString, myFont, brush, e.Bounds);
         }
 
         private void OnOntologySelected(object sender, EventArgs e)
@@ -216,6 +220,8 @@ namespace biolit_config
             if (item != null)
             {
                 m_SelectedList.Remove(item);
+                // The binding keeps its old position, which lies past the end once the last entry goes.
+                ((CurrencyManager)BindingContext[m_SelectedList]).Refresh();
                 lbSelectedOntologies.DataSource = null;
                 lbSelectedOntologies.DataSource = m_SelectedList;
                 lbSelectedOntologies.DisplayMember = "Name";
