@@ -50,7 +50,7 @@ public class DialogTests : IDisposable
     {
         ListBox offered = Find<ListBox>(dialog, "lbOntologyList");
         offered.SelectedIndex = Names(offered).ToList().IndexOf(name);
-        Find<Button>(dialog, "button1").PerformClick();
+        Find<Button>(dialog, "btnSelect").PerformClick();
     }
 
     [Fact]
@@ -92,12 +92,12 @@ public class DialogTests : IDisposable
         Choose(dialog, "Sequence Ontology");
 
         Find<ListBox>(dialog, "lbSelectedOntologies").SelectedIndex = 1;
-        Find<Button>(dialog, "button2").PerformClick();
+        Find<Button>(dialog, "btnRemove").PerformClick();
 
         Assert.Equal(new[] { "Gene Ontology", "Sequence Ontology" }, Names(Find<ListBox>(dialog, "lbSelectedOntologies")));
         // the last entry, too
         Find<ListBox>(dialog, "lbSelectedOntologies").SelectedIndex = 1;
-        Find<Button>(dialog, "button2").PerformClick();
+        Find<Button>(dialog, "btnRemove").PerformClick();
         Assert.Equal(new[] { "Gene Ontology" }, Names(Find<ListBox>(dialog, "lbSelectedOntologies")));
     }
 
@@ -133,7 +133,7 @@ public class DialogTests : IDisposable
         Choose(dialog, "Gene Ontology");
         Choose(dialog, "Sequence Ontology");
 
-        Find<Button>(dialog, "btnNext").PerformClick();
+        Find<Button>(dialog, "btnDownload").PerformClick();
 
         Assert.Equal(2, dialog.NewOntologies.Count);
         foreach (OntList ont in dialog.NewOntologies)

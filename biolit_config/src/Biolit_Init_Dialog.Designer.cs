@@ -32,12 +32,12 @@ namespace biolit_config
             this.tcBioConfig = new System.Windows.Forms.TabControl();
             this.tbOntology = new System.Windows.Forms.TabPage();
             this.label2 = new System.Windows.Forms.Label();
-            this.btnNext = new System.Windows.Forms.Button();
+            this.btnDownload = new System.Windows.Forms.Button();
             this.lbSelectedOntologies = new System.Windows.Forms.ListBox();
             this.lbOntologyList = new System.Windows.Forms.ListBox();
             this.label1 = new System.Windows.Forms.Label();
             this.tbDatabase = new System.Windows.Forms.TabPage();
-            this.linkLabel1 = new System.Windows.Forms.LinkLabel();
+            this.lnkSuggestResource = new System.Windows.Forms.LinkLabel();
             this.grpBoxDBResources = new System.Windows.Forms.GroupBox();
             this.cbNCBI = new System.Windows.Forms.CheckBox();
             this.cbUniprot = new System.Windows.Forms.CheckBox();
@@ -53,8 +53,8 @@ namespace biolit_config
             this.lbToolTip = new System.Windows.Forms.ToolTip(this.components);
             this.btnCancel = new System.Windows.Forms.Button();
             this.btnOK = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnSelect = new System.Windows.Forms.Button();
+            this.btnRemove = new System.Windows.Forms.Button();
             this.tcBioConfig.SuspendLayout();
             this.tbOntology.SuspendLayout();
             this.tbDatabase.SuspendLayout();
@@ -78,10 +78,10 @@ namespace biolit_config
             // tbOntology
             // 
             this.tbOntology.BackColor = System.Drawing.Color.Cornsilk;
-            this.tbOntology.Controls.Add(this.button2);
-            this.tbOntology.Controls.Add(this.button1);
+            this.tbOntology.Controls.Add(this.btnRemove);
+            this.tbOntology.Controls.Add(this.btnSelect);
             this.tbOntology.Controls.Add(this.label2);
-            this.tbOntology.Controls.Add(this.btnNext);
+            this.tbOntology.Controls.Add(this.btnDownload);
             this.tbOntology.Controls.Add(this.lbSelectedOntologies);
             this.tbOntology.Controls.Add(this.lbOntologyList);
             this.tbOntology.Controls.Add(this.label1);
@@ -104,15 +104,15 @@ namespace biolit_config
             this.label2.TabIndex = 4;
             this.label2.Text = "Double Click to Select";
             // 
-            // btnNext
+            // btnDownload
             // 
-            this.btnNext.Location = new System.Drawing.Point(468, 404);
-            this.btnNext.Name = "btnNext";
-            this.btnNext.Size = new System.Drawing.Size(144, 23);
-            this.btnNext.TabIndex = 3;
-            this.btnNext.Text = "&Download Ontologies";
-            this.btnNext.UseVisualStyleBackColor = true;
-            this.btnNext.Click += new System.EventHandler(this.btnNext_Click);
+            this.btnDownload.Location = new System.Drawing.Point(468, 404);
+            this.btnDownload.Name = "btnDownload";
+            this.btnDownload.Size = new System.Drawing.Size(144, 23);
+            this.btnDownload.TabIndex = 3;
+            this.btnDownload.Text = "&Download Ontologies";
+            this.btnDownload.UseVisualStyleBackColor = true;
+            this.btnDownload.Click += new System.EventHandler(this.btnDownload_Click);
             // 
             // lbSelectedOntologies
             // 
@@ -123,7 +123,7 @@ namespace biolit_config
             this.lbSelectedOntologies.Name = "lbSelectedOntologies";
             this.lbSelectedOntologies.Size = new System.Drawing.Size(248, 342);
             this.lbSelectedOntologies.TabIndex = 2;
-            this.lbSelectedOntologies.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.SelectedlbOntologyList_DrawItem);
+            this.lbSelectedOntologies.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.lbSelectedOntologies_DrawItem);
             this.lbSelectedOntologies.MeasureItem += new System.Windows.Forms.MeasureItemEventHandler(this.lbOntologyList_MeasureItem);
             // 
             // lbOntologyList
@@ -155,7 +155,7 @@ namespace biolit_config
             // tbDatabase
             // 
             this.tbDatabase.BackColor = System.Drawing.Color.Lavender;
-            this.tbDatabase.Controls.Add(this.linkLabel1);
+            this.tbDatabase.Controls.Add(this.lnkSuggestResource);
             this.tbDatabase.Controls.Add(this.grpBoxDBResources);
             this.tbDatabase.Controls.Add(this.label3);
             this.tbDatabase.Location = new System.Drawing.Point(4, 22);
@@ -165,16 +165,16 @@ namespace biolit_config
             this.tbDatabase.TabIndex = 1;
             this.tbDatabase.Text = "Database Selection  ";
             // 
-            // linkLabel1
+            // lnkSuggestResource
             // 
-            this.linkLabel1.AutoSize = true;
-            this.linkLabel1.Location = new System.Drawing.Point(10, 283);
-            this.linkLabel1.Name = "linkLabel1";
-            this.linkLabel1.Size = new System.Drawing.Size(120, 13);
-            this.linkLabel1.TabIndex = 2;
-            this.linkLabel1.TabStop = true;
-            this.linkLabel1.Text = "Suggest New Resource";
-            this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.lnkSuggestResource.AutoSize = true;
+            this.lnkSuggestResource.Location = new System.Drawing.Point(10, 283);
+            this.lnkSuggestResource.Name = "lnkSuggestResource";
+            this.lnkSuggestResource.Size = new System.Drawing.Size(120, 13);
+            this.lnkSuggestResource.TabIndex = 2;
+            this.lnkSuggestResource.TabStop = true;
+            this.lnkSuggestResource.Text = "Suggest New Resource";
+            this.lnkSuggestResource.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkSuggestResource_LinkClicked);
             // 
             // grpBoxDBResources
             // 
@@ -335,25 +335,25 @@ namespace biolit_config
             this.btnOK.UseVisualStyleBackColor = true;
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
-            // button1
+            // btnSelect
             // 
-            this.button1.Location = new System.Drawing.Point(280, 125);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 5;
-            this.button1.Text = "Select -->";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnSelect.Location = new System.Drawing.Point(280, 125);
+            this.btnSelect.Name = "btnSelect";
+            this.btnSelect.Size = new System.Drawing.Size(75, 23);
+            this.btnSelect.TabIndex = 5;
+            this.btnSelect.Text = "Select -->";
+            this.btnSelect.UseVisualStyleBackColor = true;
+            this.btnSelect.Click += new System.EventHandler(this.btnSelect_Click);
             // 
-            // button2
+            // btnRemove
             // 
-            this.button2.Location = new System.Drawing.Point(280, 297);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(75, 23);
-            this.button2.TabIndex = 6;
-            this.button2.Text = "<-- Remove";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnRemove.Location = new System.Drawing.Point(280, 297);
+            this.btnRemove.Name = "btnRemove";
+            this.btnRemove.Size = new System.Drawing.Size(75, 23);
+            this.btnRemove.TabIndex = 6;
+            this.btnRemove.Text = "<-- Remove";
+            this.btnRemove.UseVisualStyleBackColor = true;
+            this.btnRemove.Click += new System.EventHandler(this.btnRemove_Click);
             // 
             // Biolit_Init_Dialog
             // 
@@ -395,7 +395,7 @@ namespace biolit_config
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ListBox lbSelectedOntologies;
         private System.Windows.Forms.ListBox lbOntologyList;
-        private System.Windows.Forms.Button btnNext;
+        private System.Windows.Forms.Button btnDownload;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.ToolTip lbToolTip;
         private System.Windows.Forms.Label label3;
@@ -403,7 +403,7 @@ namespace biolit_config
         private System.Windows.Forms.CheckBox cbPDB;
         private System.Windows.Forms.CheckBox cbUniprot;
         private System.Windows.Forms.CheckBox cbNCBI;
-        private System.Windows.Forms.LinkLabel linkLabel1;
+        private System.Windows.Forms.LinkLabel lnkSuggestResource;
         private System.Windows.Forms.GroupBox grpBxOptions;
         private System.Windows.Forms.CheckBox cbInitRun;
         private System.Windows.Forms.CheckBox cbNoMatch;
@@ -412,7 +412,7 @@ namespace biolit_config
         private System.Windows.Forms.LinkLabel linkLabel2;
         private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.Button btnOK;
-        private System.Windows.Forms.Button button2;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnRemove;
+        private System.Windows.Forms.Button btnSelect;
     }
 }

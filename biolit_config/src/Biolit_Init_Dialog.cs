@@ -86,7 +86,7 @@ namespace biolit_config
             e.ItemHeight = 35;
         }
 
-        private void SelectedlbOntologyList_DrawItem(object sender, DrawItemEventArgs e)
+        private void lbSelectedOntologies_DrawItem(object sender, DrawItemEventArgs e)
         {
             // An empty box that gets focus is asked to draw item -1.
             if (e.Index >= 0)
@@ -171,7 +171,7 @@ namespace biolit_config
         {
         }
         
-        private void btnNext_Click(object sender, EventArgs e)
+        private void btnDownload_Click(object sender, EventArgs e)
         {
             DownLoadProgress progDlg = new DownLoadProgress();
             // The download gets the live, unsaved selection, not the stored one.
@@ -184,7 +184,7 @@ namespace biolit_config
         {
         }
 
-        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void lnkSuggestResource_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             System.Diagnostics.Process.Start("http://forum.example/Thread/View.aspx?ThreadId=44839");
         }
@@ -214,7 +214,7 @@ namespace biolit_config
             Close();
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnRemove_Click(object sender, EventArgs e)
         {
             OntList item = (OntList)lbSelectedOntologies.SelectedItem;
             if (item != null)
@@ -228,7 +228,7 @@ namespace biolit_config
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnSelect_Click(object sender, EventArgs e)
         {
             OntList item = (OntList)lbOntologyList.SelectedItem;
             if (item != null)
