@@ -25,15 +25,13 @@ namespace OntologyCache
             return mc;
         }
 
-        private string Sanitize(string V1, string V2)
+        private string Sanitize(string PropName, string PropVal)
         {
-            string val = V2;
-
-            if (V1 == OBO_LKP_CONST.Name)
-                return SanitizeName(V2);
-            if (V1 == OBO_LKP_CONST.ID)
-                return SanitizeID(V2);
-            return val;
+            if (PropName == OBO_LKP_CONST.Name)
+                return SanitizeName(PropVal);
+            if (PropName == OBO_LKP_CONST.ID)
+                return SanitizeID(PropVal);
+            return PropVal;
         }
 
         private string SanitizeName(string NameVal)
@@ -117,7 +115,6 @@ namespace OntologyCache
         // is allowed to go through the node fill and be further scrutinized by this fill method
         public void FillOntologyNode(OntologyNode node, string PropName, string PropVal)
         {
-            string tmp = "";
             switch (PropName)
             {
                 case OBO_LKP_CONST.OntName:
@@ -145,9 +142,7 @@ namespace OntologyCache
                         // Takes the text after the first '!', sanitized as a name, so
                         // "is_a: X:1 ! a_parent" yields "a parent"; a line without '!' throws, and
                         // the caught exception leaves isaName unchanged.
-                        tmp = PropVal.Split('!')[1];
-
-                        node.isaName = SanitizeName(tmp.Trim());
+                        node.isaName = SanitizeName(PropVal.Split('!')[1].Trim());
                         break;
                     }
                 case OBO_LKP_CONST.Alias:
