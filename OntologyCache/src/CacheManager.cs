@@ -25,11 +25,11 @@ namespace OntologyCache
             if (oi != null)
             {
                 // create the tag file / persist the results
-                using ( FileStream ouFile = new FileStream(TagFileName,FileMode.Create))
+                using ( FileStream outFile = new FileStream(TagFileName,FileMode.Create))
                 {
-                    DataContractSerializer wrtfile = CreateSerializer();
-                    wrtfile.WriteObject(ouFile, oi);
-                    ouFile.Close();
+                    DataContractSerializer serializer = CreateSerializer();
+                    serializer.WriteObject(outFile, oi);
+                    outFile.Close();
                 }
             }
         }
@@ -72,8 +72,8 @@ namespace OntologyCache
                 }
                 using (FileStream inFile = new FileStream(CacheFileName, FileMode.Open))
                 {
-                    DataContractSerializer bf = CreateSerializer();
-                    oi = (OntologyInfo)bf.ReadObject(inFile);
+                    DataContractSerializer serializer = CreateSerializer();
+                    oi = (OntologyInfo)serializer.ReadObject(inFile);
                     inFile.Close();
                 }
             }
