@@ -64,10 +64,10 @@ namespace biolit_config
                 {
                     // These are copies, so additions and removals stay out of the stored settings
                     // until OK writes them back.
-                    OntList lhs = new OntList();
-                    lhs.Name = Biolit_Settings.Settings.SelectedOntologies[i].Name;
-                    lhs.ID = Biolit_Settings.Settings.SelectedOntologies[i].ID;
-                    m_SelectedList.Add(lhs);
+                    OntList cloned = new OntList();
+                    cloned.Name = Biolit_Settings.Settings.SelectedOntologies[i].Name;
+                    cloned.ID = Biolit_Settings.Settings.SelectedOntologies[i].ID;
+                    m_SelectedList.Add(cloned);
                 }
             }
         }
